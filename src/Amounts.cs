@@ -8,7 +8,7 @@ namespace OhmsLaw2
 		/// Most tables are indexed [row, language], column 0 English and 1 Bulgarian; abr is
 		/// [quantity, scale] instead.
 		/// </summary>
-		public string[,] abr, labels, resEnds, tabLab, settingsVals, mainLabels;
+		public string[,] abr, labels, resEnds, tabLab, settingsVals, mainLabels, colors, colorLabels;
 		public float[] dims;
 		public Amounts() {
 			abr = new string[,] { { "mV", "V", "KV", "MV", "GV" }, 
@@ -28,6 +28,15 @@ namespace OhmsLaw2
 			mainLabels = new string[,] { { "Calculate Voltage", "Изчисляване на Напрежение" }, 
 				{ "Calculate Resistance", "Изчисляване на Съпротивление" }, { "Calculate Current", 
 				"Изчисляване на Ток" }, { "Calculate Wattage", "Изчисляване на Мощност" } };
+			// Resistor band colours: rows 0 to 9 are the digits, then gold, silver and no band.
+			colors = new string[,] { { "black", "черен" }, { "brown", "кафяв" }, { "red", "червен" }, 
+				{ "orange", "оранжев" }, { "yellow", "жълт" }, { "green", "зелен" }, { "blue", "син" }, 
+				{ "violet", "виолетов" }, { "grey", "сив" }, { "white", "бял" }, { "gold", "златен" }, 
+				{ "silver", "сребрист" }, { "none", "без" } };
+			// Rows 0 to 3 caption the four bands; row 4 is the dialog's title.
+			colorLabels = new string[,] { { "First digit", "Първа цифра" }, { "Second digit", "Втора цифра" }, 
+				{ "Multiplier", "Множител" }, { "Tolerance", "Толеранс" }, 
+				{ "Resistor Color Codes", "Цветен код на резистори" } };
 		}
 	}
 }
