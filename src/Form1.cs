@@ -581,7 +581,8 @@ namespace OhmsLaw2
 			{
 				decimal num1 = Convert.ToDecimal(amperF3V1W.Text)*Convert.ToDecimal(Convert.ToSingle(ams.dims[amperF3A1W.SelectedIndex]));
 				decimal num2 = Convert.ToDecimal(amperF3V2O.Text)*Convert.ToDecimal(Convert.ToSingle(ams.dims[amperF3A2O.SelectedIndex]));
-				double res = Convert.ToDouble(num1/num2);
+				// Square root of watts over ohms. For example, 8 W and 2 Ω give sqrt(4) = 2.
+				double res = Math.Sqrt(Convert.ToDouble(num1/num2));
 				amperF3R.Text = res.ToString("N4") + Environment.NewLine + ams.resEnds[2,lang].ToString();
 			}
 		}

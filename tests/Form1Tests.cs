@@ -79,6 +79,7 @@ namespace OhmsLaw2.Tests
 			{
 				Assert.Equal(Result("0.0200", "Amperes"), Calc(f, "amperF1", "9", "450"));
 				Assert.Equal(Result("0.2609", "Amperes"), Calc(f, "amperF2", "60", "230"));
+				Assert.Equal(Result("2.0000", "Amperes"), Calc(f, "amperF3", "8", "2"));
 			}
 		}
 
