@@ -150,5 +150,45 @@ namespace OhmsLaw2.Tests
 				Assert.True(Get<RadioButton>(f, "radioButton2").Checked);
 			}
 		}
+
+		[Fact]
+		public void SettingsTabShowsAboutAndEmailOpensMailProgram()
+		{
+			Form1.lang = 0;
+			string dir = AppDomain.CurrentDomain.BaseDirectory;
+			while(!Directory.Exists(Path.Combine(dir, "stubs")))
+			{
+				dir = Path.GetDirectoryName(dir);
+			}
+			string log = Path.GetTempFileName();
+			string path = Environment.GetEnvironmentVariable("PATH");
+			Environment.SetEnvironmentVariable("PATH", Path.Combine(dir, "stubs") + ":" + path);
+			Environment.SetEnvironmentVariable("MAIL_STANDIN_LOG", log);
+			try
+			{
+				using(Form1 f = Open())
+				{
+					TabControl tabs = Get<TabControl>(f, "tabControl1");
+					tabs.SelectedTab = Get<TabPage>(f, "tabSettings");
+					tabs.SelectedTab.Refresh();
+					Assert.StartsWith("Ohm’s Law - version 2", Get<Label>(f, "aboutLabel").Text);
+					LinkLabel link = Get<LinkLabel>(f, "linkEmail");
+					typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+						.Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+					Stopwatch sw = Stopwatch.StartNew();
+					while(File.ReadAllText(log) == "" && sw.ElapsedMilliseconds < 5000)
+					{
+						Thread.Sleep(50);
+					}
+					Assert.Equal("mailto:author@mail.example", File.ReadAllText(log).Trim());
+				}
+			}
+			finally
+			{
+				Environment.SetEnvironmentVariable("PATH", path);
+				Environment.SetEnvironmentVariable("MAIL_STANDIN_LOG", null);
+				File.Delete(log);
+			}
+		}
 	}
 }
