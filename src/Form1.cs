@@ -330,7 +330,7 @@ namespace OhmsLaw2
 				if(decimal.TryParse(cb1.Text,System.Globalization.NumberStyles.AllowDecimalPoint,null,out cb1num))
 				{
 					sum[0] = cb1num;
-					ep.Dispose();
+					ep.SetError(cb1,"");
 				}
 				else
 				{
@@ -343,7 +343,7 @@ namespace OhmsLaw2
 				if(decimal.TryParse(cb2.Text,System.Globalization.NumberStyles.AllowDecimalPoint,null,out cb2num))
 				{
 					sum[1] = cb2num;
-					ep.Dispose();
+					ep.SetError(cb2,"");
 				}
 				else
 				{
@@ -752,6 +752,7 @@ namespace OhmsLaw2
 			// Opened modally, so the main form waits until it closes.
 			resColor r = new resColor();
 			r.ShowDialog();
+			r.Dispose();
 		}
 
 		void OnPaint(object sender, System.Windows.Forms.PaintEventArgs e)
