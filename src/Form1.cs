@@ -246,15 +246,15 @@ namespace OhmsLaw2
 		public void poulateTabLabs(int l)
 		{
 			// Callers always pass lang, so l and lang agree for tabs and titles alike.
-			tabVolts.Text = ams.tabLab[0,l].ToString();
-			tabOhms.Text = ams.tabLab[1,l].ToString();
-			tabAmperes.Text = ams.tabLab[2,l].ToString();
-			tabWatts.Text = ams.tabLab[3,l].ToString();
-			tabSettings.Text = ams.tabLab[4,l].ToString();
-			voltsTitle.Text = ams.mainLabels[0,lang].ToString();
-			ohmTitle.Text = ams.mainLabels[1,lang].ToString();
-			amperTitle.Text = ams.mainLabels[2,lang].ToString();
-			watTitle.Text = ams.mainLabels[3,lang].ToString();
+			tabVolts.Text = ams.tabLab[0,l];
+			tabOhms.Text = ams.tabLab[1,l];
+			tabAmperes.Text = ams.tabLab[2,l];
+			tabWatts.Text = ams.tabLab[3,l];
+			tabSettings.Text = ams.tabLab[4,l];
+			voltsTitle.Text = ams.mainLabels[0,lang];
+			ohmTitle.Text = ams.mainLabels[1,lang];
+			amperTitle.Text = ams.mainLabels[2,lang];
+			watTitle.Text = ams.mainLabels[3,lang];
 		}
 		
 		//labels
@@ -298,19 +298,19 @@ namespace OhmsLaw2
 				// loop writes the same text.
 				if(l.Name.Substring(l.Name.Length-1,1).EndsWith("V"))
 				{
-					l.Text  = ams.labels[0,lang].ToString();
+					l.Text  = ams.labels[0,lang];
 				}
 				if(l.Name.Substring(l.Name.Length-1,1).EndsWith("O"))
 				{
-					l.Text  = ams.labels[1,lang].ToString();
+					l.Text  = ams.labels[1,lang];
 				}
 				if(l.Name.Substring(l.Name.Length-1,1).EndsWith("A"))
 				{
-					l.Text  = ams.labels[2,lang].ToString();
+					l.Text  = ams.labels[2,lang];
 				}
 				if(l.Name.Substring(l.Name.Length-1,1).EndsWith("W"))
 				{
-					l.Text  = ams.labels[3,lang].ToString();
+					l.Text  = ams.labels[3,lang];
 				}
 			}
 		}
@@ -381,17 +381,15 @@ namespace OhmsLaw2
 				// Each input is the typed number times the dims factor at the combo's selected
 				// index. For example, text 2.5 with a factor of 1000 gives 2500. The factor passes
 				// through float, so only about seven significant digits of it survive.
-				decimal num1 = Convert.ToDecimal(voltF1V1W.Text)*Convert.ToDecimal(Convert.ToSingle(ams.dims[voltF1A1W.SelectedIndex]));
-				decimal num2 = Convert.ToDecimal(voltF1V2O.Text)*Convert.ToDecimal(Convert.ToSingle(ams.dims[voltF1A2O.SelectedIndex]));
-				// A product beyond decimal range throws OverflowException, and nothing here
-				// catches it.
-				decimal sum = Convert.ToDecimal(num1*num2);
+				decimal num1 = Convert.ToDecimal(voltF1V1W.Text)*Convert.ToDecimal(ams.dims[voltF1A1W.SelectedIndex]);
+				decimal num2 = Convert.ToDecimal(voltF1V2O.Text)*Convert.ToDecimal(ams.dims[voltF1A2O.SelectedIndex]);
 				// Square root of watts times ohms. For example, 4 W and 100 Ω give sqrt(400) =
-				// 20.0000.
-				double res = Math.Sqrt(Convert.ToDouble(sum));
+				// 20.0000. A product beyond decimal range throws OverflowException, and nothing
+				// here catches it.
+				double res = Math.Sqrt(Convert.ToDouble(num1*num2));
 				// "N4" prints four decimals with group separators, e.g. 1234.5 → 1,234.5000 under
 				// an English culture.
-				voltF1R.Text = res.ToString("N4") + Environment.NewLine + ams.resEnds[0,lang].ToString();
+				voltF1R.Text = res.ToString("N4") + Environment.NewLine + ams.resEnds[0,lang];
 			}
 		}
 		
@@ -399,11 +397,11 @@ namespace OhmsLaw2
 		{
 			if(checkNums(voltF2V1W,voltF2V2A) == true)
 			{
-				decimal num1 = Convert.ToDecimal(voltF2V1W.Text)*Convert.ToDecimal(Convert.ToSingle(ams.dims[voltF2A1W.SelectedIndex]));
-				decimal num2 = Convert.ToDecimal(voltF2V2A.Text)*Convert.ToDecimal(Convert.ToSingle(ams.dims[voltF2A2A.SelectedIndex]));
+				decimal num1 = Convert.ToDecimal(voltF2V1W.Text)*Convert.ToDecimal(ams.dims[voltF2A1W.SelectedIndex]);
+				decimal num2 = Convert.ToDecimal(voltF2V2A.Text)*Convert.ToDecimal(ams.dims[voltF2A2A.SelectedIndex]);
 				// Watts divided by amperes. For example, 10 W and 2 A give 5.
 				double res = Convert.ToDouble(num1/num2);
-				voltF2R.Text=res.ToString("N4") + Environment.NewLine + ams.resEnds[0,lang].ToString();
+				voltF2R.Text=res.ToString("N4") + Environment.NewLine + ams.resEnds[0,lang];
 			}
 		}
 		
@@ -411,11 +409,11 @@ namespace OhmsLaw2
 		{
 			if(checkNums(voltF3V1A,voltF3V2O) == true)
 			{
-				decimal num1 = Convert.ToDecimal(voltF3V1A.Text)*Convert.ToDecimal(Convert.ToSingle(ams.dims[voltF3A1A.SelectedIndex]));
-				decimal num2 = Convert.ToDecimal(voltF3V2O.Text)*Convert.ToDecimal(Convert.ToSingle(ams.dims[voltF3A2O.SelectedIndex]));
+				decimal num1 = Convert.ToDecimal(voltF3V1A.Text)*Convert.ToDecimal(ams.dims[voltF3A1A.SelectedIndex]);
+				decimal num2 = Convert.ToDecimal(voltF3V2O.Text)*Convert.ToDecimal(ams.dims[voltF3A2O.SelectedIndex]);
 				// Amperes times ohms. For example, 0.5 A and 220 Ω give 110.
 				double res = Convert.ToDouble(num1*num2);
-				voltF3R.Text = res.ToString("N4") + Environment.NewLine + ams.resEnds[0,lang].ToString();
+				voltF3R.Text = res.ToString("N4") + Environment.NewLine + ams.resEnds[0,lang];
 			}
 		}
 		
@@ -470,11 +468,11 @@ namespace OhmsLaw2
 		{
 			if(checkNums(ohmF1V1V,ohmF1V2A) == true)
 			{
-				decimal num1 = Convert.ToDecimal(ohmF1V1V.Text)*Convert.ToDecimal(Convert.ToSingle(ams.dims[ohmF1A1V.SelectedIndex]));
-				decimal num2 = Convert.ToDecimal(ohmF1V2A.Text)*Convert.ToDecimal(Convert.ToSingle(ams.dims[ohmF1A2A.SelectedIndex]));
+				decimal num1 = Convert.ToDecimal(ohmF1V1V.Text)*Convert.ToDecimal(ams.dims[ohmF1A1V.SelectedIndex]);
+				decimal num2 = Convert.ToDecimal(ohmF1V2A.Text)*Convert.ToDecimal(ams.dims[ohmF1A2A.SelectedIndex]);
 				// Volts divided by amperes. For example, 12 V and 0.5 A give 24.
 				double res = Convert.ToDouble(num1/num2);
-				ohmF1R.Text = res.ToString("N4") + Environment.NewLine + ams.resEnds[1,lang].ToString();
+				ohmF1R.Text = res.ToString("N4") + Environment.NewLine + ams.resEnds[1,lang];
 			}
 		}
 		
@@ -482,12 +480,11 @@ namespace OhmsLaw2
 		{
 			if(checkNums(ohmF2V1V,ohmF2V2W) == true)
 			{
-				decimal num1 = Convert.ToDecimal(ohmF2V1V.Text)*Convert.ToDecimal(Convert.ToSingle(ams.dims[ohmF2A1V.SelectedIndex]));
-				decimal num2 = Convert.ToDecimal(ohmF2V2W.Text)*Convert.ToDecimal(Convert.ToSingle(ams.dims[ohmF2A2W.SelectedIndex]));
+				decimal num1 = Convert.ToDecimal(ohmF2V1V.Text)*Convert.ToDecimal(ams.dims[ohmF2A1V.SelectedIndex]);
+				decimal num2 = Convert.ToDecimal(ohmF2V2W.Text)*Convert.ToDecimal(ams.dims[ohmF2A2W.SelectedIndex]);
 				// Volts squared over watts. For example, 12 V and 6 W give 144 / 6 = 24.
-				double added = Math.Pow(Convert.ToDouble(num1),2);
-				double res = added/Convert.ToDouble(num2);
-				ohmF2R.Text  = res.ToString("N4") + Environment.NewLine + ams.resEnds[1,lang].ToString();
+				double res = Math.Pow(Convert.ToDouble(num1),2)/Convert.ToDouble(num2);
+				ohmF2R.Text  = res.ToString("N4") + Environment.NewLine + ams.resEnds[1,lang];
 			}
 		}
 		
@@ -495,12 +492,11 @@ namespace OhmsLaw2
 		{
 			if(checkNums(ohmF3V1W,ohmF3V2A) == true)
 			{
-				decimal num1 = Convert.ToDecimal(ohmF3V1W.Text)*Convert.ToDecimal(Convert.ToSingle(ams.dims[ohmF3A1W.SelectedIndex]));
-				decimal num2 = Convert.ToDecimal(ohmF3V2A.Text)*Convert.ToDecimal(Convert.ToSingle(ams.dims[ohmF3A2A.SelectedIndex]));
+				decimal num1 = Convert.ToDecimal(ohmF3V1W.Text)*Convert.ToDecimal(ams.dims[ohmF3A1W.SelectedIndex]);
+				decimal num2 = Convert.ToDecimal(ohmF3V2A.Text)*Convert.ToDecimal(ams.dims[ohmF3A2A.SelectedIndex]);
 				// Watts over amperes squared. For example, 8 W and 2 A give 8 / 4 = 2.
-				double added = Math.Pow(Convert.ToDouble(num2),2);
-				double res = Convert.ToDouble(num1)/added;
-				ohmF3R.Text = res.ToString("N4") + Environment.NewLine + ams.resEnds[1,lang].ToString();
+				double res = Convert.ToDouble(num1)/Math.Pow(Convert.ToDouble(num2),2);
+				ohmF3R.Text = res.ToString("N4") + Environment.NewLine + ams.resEnds[1,lang];
 			}
 		}
 		
@@ -555,11 +551,11 @@ namespace OhmsLaw2
 		{
 			if(checkNums(amperF1V1V,amperF1V2O) == true)
 			{
-				decimal num1 = Convert.ToDecimal(amperF1V1V.Text)*Convert.ToDecimal(Convert.ToSingle(ams.dims[amperF1A1V.SelectedIndex]));
-				decimal num2 = Convert.ToDecimal(amperF1V2O.Text)*Convert.ToDecimal(Convert.ToSingle(ams.dims[amperF1A2O.SelectedIndex]));
+				decimal num1 = Convert.ToDecimal(amperF1V1V.Text)*Convert.ToDecimal(ams.dims[amperF1A1V.SelectedIndex]);
+				decimal num2 = Convert.ToDecimal(amperF1V2O.Text)*Convert.ToDecimal(ams.dims[amperF1A2O.SelectedIndex]);
 				// Volts divided by ohms. For example, 9 V and 450 Ω give 0.02.
 				double res = Convert.ToDouble(num1/num2);
-				amperF1R.Text = res.ToString("N4") + Environment.NewLine + ams.resEnds[2,lang].ToString();
+				amperF1R.Text = res.ToString("N4") + Environment.NewLine + ams.resEnds[2,lang];
 			}
 		}
 		
@@ -567,11 +563,11 @@ namespace OhmsLaw2
 		{
 			if(checkNums(amperF2V1W,amperF2V2V) == true)
 			{
-				decimal num1 = Convert.ToDecimal(amperF2V1W.Text)*Convert.ToDecimal(Convert.ToSingle(ams.dims[amperF2A1W.SelectedIndex]));
-				decimal num2 = Convert.ToDecimal(amperF2V2V.Text)*Convert.ToDecimal(Convert.ToSingle(ams.dims[amperF2A2V.SelectedIndex]));
+				decimal num1 = Convert.ToDecimal(amperF2V1W.Text)*Convert.ToDecimal(ams.dims[amperF2A1W.SelectedIndex]);
+				decimal num2 = Convert.ToDecimal(amperF2V2V.Text)*Convert.ToDecimal(ams.dims[amperF2A2V.SelectedIndex]);
 				// Watts divided by volts. For example, 60 W and 230 V give about 0.2609.
 				double res = Convert.ToDouble(num1/num2);
-				amperF2R.Text = res.ToString("N4") + Environment.NewLine + ams.resEnds[2,lang].ToString();
+				amperF2R.Text = res.ToString("N4") + Environment.NewLine + ams.resEnds[2,lang];
 			}
 		}
 		
@@ -579,11 +575,11 @@ namespace OhmsLaw2
 		{
 			if(checkNums(amperF3V1W,amperF3V2O) == true)
 			{
-				decimal num1 = Convert.ToDecimal(amperF3V1W.Text)*Convert.ToDecimal(Convert.ToSingle(ams.dims[amperF3A1W.SelectedIndex]));
-				decimal num2 = Convert.ToDecimal(amperF3V2O.Text)*Convert.ToDecimal(Convert.ToSingle(ams.dims[amperF3A2O.SelectedIndex]));
+				decimal num1 = Convert.ToDecimal(amperF3V1W.Text)*Convert.ToDecimal(ams.dims[amperF3A1W.SelectedIndex]);
+				decimal num2 = Convert.ToDecimal(amperF3V2O.Text)*Convert.ToDecimal(ams.dims[amperF3A2O.SelectedIndex]);
 				// Square root of watts over ohms. For example, 8 W and 2 Ω give sqrt(4) = 2.
 				double res = Math.Sqrt(Convert.ToDouble(num1/num2));
-				amperF3R.Text = res.ToString("N4") + Environment.NewLine + ams.resEnds[2,lang].ToString();
+				amperF3R.Text = res.ToString("N4") + Environment.NewLine + ams.resEnds[2,lang];
 			}
 		}
 		
@@ -638,12 +634,11 @@ namespace OhmsLaw2
 		{
 			if(checkNums(watF1V1V,watF1V2O) == true)
 			{
-				decimal num1 = Convert.ToDecimal(watF1V1V.Text)*Convert.ToDecimal(Convert.ToSingle(ams.dims[watF1A1V.SelectedIndex]));
-				decimal num2 = Convert.ToDecimal(watF1V2O.Text)*Convert.ToDecimal(Convert.ToSingle(ams.dims[watF1A2O.SelectedIndex]));
+				decimal num1 = Convert.ToDecimal(watF1V1V.Text)*Convert.ToDecimal(ams.dims[watF1A1V.SelectedIndex]);
+				decimal num2 = Convert.ToDecimal(watF1V2O.Text)*Convert.ToDecimal(ams.dims[watF1A2O.SelectedIndex]);
 				// Volts squared over ohms. For example, 10 V and 50 Ω give 100 / 50 = 2.
-				double added = Math.Pow(Convert.ToDouble(num1),2);
-				double res = added/Convert.ToDouble(num2);
-				watF1R.Text = res.ToString("N4") + Environment.NewLine + ams.resEnds[3,lang].ToString();
+				double res = Math.Pow(Convert.ToDouble(num1),2)/Convert.ToDouble(num2);
+				watF1R.Text = res.ToString("N4") + Environment.NewLine + ams.resEnds[3,lang];
 			}
 		}
 		
@@ -651,12 +646,11 @@ namespace OhmsLaw2
 		{
 			if(checkNums(watF2V1A,watF2V2O) == true)
 			{
-				decimal num1 = Convert.ToDecimal(watF2V1A.Text)*Convert.ToDecimal(Convert.ToSingle(ams.dims[watF2A1A.SelectedIndex]));
-				decimal num2 = Convert.ToDecimal(watF2V2O.Text)*Convert.ToDecimal(Convert.ToSingle(ams.dims[watF2A2O.SelectedIndex]));
+				decimal num1 = Convert.ToDecimal(watF2V1A.Text)*Convert.ToDecimal(ams.dims[watF2A1A.SelectedIndex]);
+				decimal num2 = Convert.ToDecimal(watF2V2O.Text)*Convert.ToDecimal(ams.dims[watF2A2O.SelectedIndex]);
 				// Amperes squared times ohms. For example, 0.1 A and 1000 Ω give 0.01 × 1000 = 10.
-				double added = Math.Pow(Convert.ToDouble(num1),2);
-				double res = added*Convert.ToDouble(num2);
-				watF2R.Text = res.ToString("N4") + Environment.NewLine + ams.resEnds[3,lang].ToString();
+				double res = Math.Pow(Convert.ToDouble(num1),2)*Convert.ToDouble(num2);
+				watF2R.Text = res.ToString("N4") + Environment.NewLine + ams.resEnds[3,lang];
 			}
 		}
 		
@@ -664,11 +658,11 @@ namespace OhmsLaw2
 		{
 			if(checkNums(watF3V1V,watF3V2A) == true)
 			{
-				decimal num1 = Convert.ToDecimal(watF3V1V.Text)*Convert.ToDecimal(Convert.ToSingle(ams.dims[watF3A1V.SelectedIndex]));
-				decimal num2 = Convert.ToDecimal(watF3V2A.Text)*Convert.ToDecimal(Convert.ToSingle(ams.dims[watF3A2A.SelectedIndex]));
+				decimal num1 = Convert.ToDecimal(watF3V1V.Text)*Convert.ToDecimal(ams.dims[watF3A1V.SelectedIndex]);
+				decimal num2 = Convert.ToDecimal(watF3V2A.Text)*Convert.ToDecimal(ams.dims[watF3A2A.SelectedIndex]);
 				// Volts times amperes. For example, 5 V and 0.2 A give 1.
 				double res = Convert.ToDouble(num1*num2);
-				watF3R.Text = res.ToString("N4") + Environment.NewLine + ams.resEnds[3,lang].ToString();
+				watF3R.Text = res.ToString("N4") + Environment.NewLine + ams.resEnds[3,lang];
 			}
 		}
 		
@@ -728,9 +722,9 @@ namespace OhmsLaw2
 			poulateTabLabs(lang);
 			// Caption texts come from row 0 of settingsVals here and row 1 in the Bulgarian
 			// handler. Only the group title follows lang.
-			radioButton1.Text = ams.settingsVals[0,0].ToString();
-			radioButton2.Text = ams.settingsVals[0,1].ToString();
-			settingsLang.Text = ams.settingsVals[2,lang].ToString();
+			radioButton1.Text = ams.settingsVals[0,0];
+			radioButton2.Text = ams.settingsVals[0,1];
+			settingsLang.Text = ams.settingsVals[2,lang];
 		}
 		
 		//language bg
@@ -741,9 +735,9 @@ namespace OhmsLaw2
 			lang = 1;
 			populateLabels();
 			poulateTabLabs(lang);
-			radioButton1.Text = ams.settingsVals[1,0].ToString();
-			radioButton2.Text = ams.settingsVals[1,1].ToString();
-			settingsLang.Text = ams.settingsVals[2,lang].ToString();
+			radioButton1.Text = ams.settingsVals[1,0];
+			radioButton2.Text = ams.settingsVals[1,1];
+			settingsLang.Text = ams.settingsVals[2,lang];
 		}
 		
 		//resistors

@@ -34,11 +34,11 @@ namespace OhmsLaw2
 		public resColor()
 		{
 			InitializeComponent();
-			this.Text = ams.colorLabels[4,Form1.lang].ToString();
-			band1L.Text = ams.colorLabels[0,Form1.lang].ToString();
-			band2L.Text = ams.colorLabels[1,Form1.lang].ToString();
-			band3L.Text = ams.colorLabels[2,Form1.lang].ToString();
-			band4L.Text = ams.colorLabels[3,Form1.lang].ToString();
+			this.Text = ams.colorLabels[4,Form1.lang];
+			band1L.Text = ams.colorLabels[0,Form1.lang];
+			band2L.Text = ams.colorLabels[1,Form1.lang];
+			band3L.Text = ams.colorLabels[2,Form1.lang];
+			band4L.Text = ams.colorLabels[3,Form1.lang];
 			for(int a=0;a<12;a++)
 			{
 				if(a<10)
@@ -48,7 +48,7 @@ namespace OhmsLaw2
 				}
 				band3.Items.Add(ams.colors[a,Form1.lang]);
 			}
-			for(int a=0;a<5;a++)
+			for(int a=0;a<tolColors.Length;a++)
 			{
 				band4.Items.Add(ams.colors[tolColors[a],Form1.lang]);
 			}
@@ -62,7 +62,7 @@ namespace OhmsLaw2
 				// and 10^-2. For example, yellow, violet, red, gold give 47 × 100 = 4,700 ±5%.
 				double mul = Math.Pow(10,band3.SelectedIndex<10 ? band3.SelectedIndex : 9-band3.SelectedIndex);
 				double res = (band1.SelectedIndex*10+band2.SelectedIndex)*mul;
-				bandsR.Text = res.ToString("N4") + Environment.NewLine + ams.resEnds[1,Form1.lang].ToString() + " ±" + tolerances[band4.SelectedIndex];
+				bandsR.Text = res.ToString("N4") + Environment.NewLine + ams.resEnds[1,Form1.lang] + " ±" + tolerances[band4.SelectedIndex];
 			}
 		}
 		
