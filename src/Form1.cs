@@ -221,7 +221,7 @@ namespace OhmsLaw2
 				radioButton1.Checked = false;
 			}
 			populateLabels();
-			poulateTabLabs(lang);
+			populateTabLabs(lang);
 		}
 		
 		#endregion Form1
@@ -243,7 +243,7 @@ namespace OhmsLaw2
 			cb.SelectedIndex = si;
 		}
 		
-		public void poulateTabLabs(int l)
+		public void populateTabLabs(int l)
 		{
 			// Callers always pass lang, so l and lang agree for tabs and titles alike.
 			tabVolts.Text = ams.tabLab[0,l];
@@ -316,45 +316,45 @@ namespace OhmsLaw2
 		}
 		
 		//checks
-		public bool checkNums(TextBox cb1, TextBox cb2)
+		public bool checkNums(TextBox tb1, TextBox tb2)
 		{
-			decimal cb1num = 0;
-			decimal cb2num = 0;
-			decimal[] sum = new decimal[2];
+			decimal tb1num = 0;
+			decimal tb2num = 0;
+			decimal[] nums = new decimal[2];
 			bool b;
-			if(cb1.Text.Length>0)
+			if(tb1.Text.Length>0)
 			{
 				// AllowDecimalPoint alone rejects signs, spaces and group separators, so "-5" or "
 				// 5" fails and the box is cleared. The null provider means the current culture's
 				// decimal separator.
-				if(decimal.TryParse(cb1.Text,System.Globalization.NumberStyles.AllowDecimalPoint,null,out cb1num))
+				if(decimal.TryParse(tb1.Text,System.Globalization.NumberStyles.AllowDecimalPoint,null,out tb1num))
 				{
-					sum[0] = cb1num;
-					ep.SetError(cb1,"");
+					nums[0] = tb1num;
+					ep.SetError(tb1,"");
 				}
 				else
 				{
-					ep.SetError(cb1,"Error - not a number");
-					cb1.Text = "";
-					sum[0] = 0;
+					ep.SetError(tb1,"Error - not a number");
+					tb1.Text = "";
+					nums[0] = 0;
 					b = false;
 				}
 				// An empty second box fails TryParse and gets the error here.
-				if(decimal.TryParse(cb2.Text,System.Globalization.NumberStyles.AllowDecimalPoint,null,out cb2num))
+				if(decimal.TryParse(tb2.Text,System.Globalization.NumberStyles.AllowDecimalPoint,null,out tb2num))
 				{
-					sum[1] = cb2num;
-					ep.SetError(cb2,"");
+					nums[1] = tb2num;
+					ep.SetError(tb2,"");
 				}
 				else
 				{
-					ep.SetError(cb2,"Error - not a number");
-					cb2.Text = "";
-					sum[1] = 0;
+					ep.SetError(tb2,"Error - not a number");
+					tb2.Text = "";
+					nums[1] = 0;
 					b = false;
 				}
 				// Both values must be above zero. Zero, or a failed parse, returns false, so the
 				// calculation handlers run only with both typed values positive.
-				if(sum[0] > 0 && sum[1] > 0)
+				if(nums[0] > 0 && nums[1] > 0)
 				{
 					b = true;
 				}
@@ -365,7 +365,7 @@ namespace OhmsLaw2
 			}
 			else
 			{
-				ep.SetError(cb1,"Error");
+				ep.SetError(tb1,"Error");
 				b = false;
 			}
 			return b;
@@ -719,7 +719,7 @@ namespace OhmsLaw2
 			Settings.Default.Save();
 			lang = 0;
 			populateLabels();
-			poulateTabLabs(lang);
+			populateTabLabs(lang);
 			// Caption texts come from row 0 of settingsVals here and row 1 in the Bulgarian
 			// handler. Only the group title follows lang.
 			radioButton1.Text = ams.settingsVals[0,0];
@@ -734,7 +734,7 @@ namespace OhmsLaw2
 			Settings.Default.Save();
 			lang = 1;
 			populateLabels();
-			poulateTabLabs(lang);
+			populateTabLabs(lang);
 			radioButton1.Text = ams.settingsVals[1,0];
 			radioButton2.Text = ams.settingsVals[1,1];
 			settingsLang.Text = ams.settingsVals[2,lang];
@@ -749,7 +749,7 @@ namespace OhmsLaw2
 			r.Dispose();
 		}
 
-		void OnPaint(object sender, System.Windows.Forms.PaintEventArgs e)
+		void tabSettings_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
 		{
 			// This runs on every paint of the settings tab, so the about text follows a language
 			// switch the next time the tab repaints.
@@ -1813,7 +1813,7 @@ namespace OhmsLaw2
 			resources.ApplyResources(this.tabSettings, "tabSettings");
 			this.tabSettings.Name = "tabSettings";
 			this.tabSettings.UseVisualStyleBackColor = true;
-			this.tabSettings.Paint += new System.Windows.Forms.PaintEventHandler(this.OnPaint);
+			this.tabSettings.Paint += new System.Windows.Forms.PaintEventHandler(this.tabSettings_Paint);
 			// 
 			// linkEmail
 			// 
